@@ -6,6 +6,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class PomocnaSeckia1 : ValidationSectionBase
     {
+        #region Fields
+
+        private string _Address11;
+        private string _Adress21;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

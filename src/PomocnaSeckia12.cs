@@ -6,6 +6,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class PomocnaSeckia12 : ValidationSectionBase
     {
+        #region Fields
+
+        private string _Address12;
+        private string _Adress22;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

@@ -6,6 +6,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class PomocnaSeckia13 : ValidationSectionBase
     {
+        #region Fields
+
+        private string _Address13;
+        private string _Adress23;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

@@ -6,6 +6,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class PrvaSekcia : ValidationSectionBase
     {
+        #region Fields
+
+        private string _ZiadostOVydanieInstruktorskehoPreukazu;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

@@ -9,6 +9,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secKorespodencnaAdresaZiadatelaHelp : ValidationSectionBase
     {
+        private List<secKorespodencnaAdresaZiadatela> _secKorespodencnaAdresaZiadatela;
+
         /// <summary>
         /// The setter stores the given list reference without copying, so later changes to that
         /// list are seen through this property.
@@ -19,6 +21,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class secZiadatelPO : ValidationSectionBase
     {
+        private string _ziadatelPOMeno;
+        private List<secAdresaZiadatelaPO> _secAdresaZiadatelaPO;
+        private List<secIdentifInformaciePO> _secIdentifInformaciePO;
+        private List<secKontaktInformaciePO3> _secKontaktInformaciePO3;
+        private List<secKorespodencnaAdresaZiadatelaHelp> _secKorespodencnaAdresaZiadatelaHelp;
+
         /// <summary>
         /// The name is a single string, while the address, identification, contact and
         /// correspondence details are lists of sub-sections.
@@ -37,6 +45,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class SectionDruhDopravy : ValidationSectionBase
     {
+        private string _NakladnaDoprava;
+        private string _OsobnaDoprava;
+
         /// <summary>
         /// The two kinds of transport are separate strings, so either, both or neither can be set.
         /// </summary>
@@ -47,18 +58,28 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class secPriezviskoZZ : ValidationSectionBase
     {
+        private string _FamilyName;
+
         public string FamilyName { get { return _FamilyName; } set { _FamilyName = value; } }
 
     }
 
     public partial class secKrsneMenoZZ : ValidationSectionBase
     {
+        private string _GivenName;
+
         public string GivenName { get { return _GivenName; } set { _GivenName = value; } }
 
     }
 
     public partial class SectionMenoZZ : ValidationSectionBase
     {
+        private List<secPriezviskoZZ> _secPriezviskoZZ;
+        private string _Citizenship;
+        private string _CitizenshipItemName;
+        private string _DateOfBirth;
+        private List<secKrsneMenoZZ> _secKrsneMenoZZ;
+
         public List<secPriezviskoZZ> secPriezviskoZZ { get { return _secPriezviskoZZ; } set { _secPriezviskoZZ = value; } }
         public string Citizenship { get { return _Citizenship; } set { _Citizenship = value; } }
         /// <summary>
@@ -77,6 +98,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class SectionZodpovednyZastupcaZiadatela : ValidationSectionBase
     {
+        private List<SectionMenoZZ> _SectionMenoZZ;
+
         /// <summary>
         /// The representative's name data is itself a repeatable section, holding separate lists
         /// for family name and given name.
@@ -87,6 +110,15 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class SectionOdbornePredmety : ValidationSectionBase
     {
+        private string _pomocne1;
+        private string _aa2;
+        private string _ee2;
+        private string _bb2;
+        private string _ff2;
+        private string _cc2;
+        private string _gg2;
+        private string _dd2;
+
         /// <summary>
         /// These properties are plain pass-throughs and take part in validation only through
         /// whatever acts on ValidationSectionBase.
@@ -104,6 +136,16 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class SectionSkupinyVodicskychOpravneni : ValidationSectionBase
     {
+        private string _pomocne2;
+        private string _cc;
+        private string _dd;
+        private string _d1;
+        private string _c1;
+        private string _c1e;
+        private string _d1e;
+        private string _ce;
+        private string _de;
+
         public string pomocne2 { get { return _pomocne2; } set { _pomocne2 = value; } }
         /// <summary>
         /// Each group is kept as its own string property, with no grouping or exclusivity enforced
@@ -122,12 +164,17 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class secPriezvisko2 : ValidationSectionBase
     {
+        private string _FamilyName2;
+
         public string FamilyName2 { get { return _FamilyName2; } set { _FamilyName2 = value; } }
 
     }
 
     public partial class secTitulZa2 : ValidationSectionBase
     {
+        private string _titulZa2;
+        private string _titulZa2ItemName;
+
         public string titulZa2 { get { return _titulZa2; } set { _titulZa2 = value; } }
         public string titulZa2ItemName { get { return _titulZa2ItemName; } set { _titulZa2ItemName = value; } }
 
@@ -135,12 +182,17 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class secKrsneMeno2 : ValidationSectionBase
     {
+        private string _GivenName2;
+
         public string GivenName2 { get { return _GivenName2; } set { _GivenName2 = value; } }
 
     }
 
     public partial class secTitulPred2 : ValidationSectionBase
     {
+        private string _titulPred2;
+        private string _titulPred2ItemName;
+
         public string titulPred2 { get { return _titulPred2; } set { _titulPred2 = value; } }
         public string titulPred2ItemName { get { return _titulPred2ItemName; } set { _titulPred2ItemName = value; } }
 
@@ -148,6 +200,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class secPomocna : ValidationSectionBase
     {
+        private string _lblCisloInstruktorskehoPreukazu;
+        private string _CisloInstruktorskehoPreukazu;
+
         /// <summary>
         /// This label-named value sits next to the number it accompanies, and neither accessor ties
         /// the two together.
@@ -159,6 +214,16 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class secOsobneUdaje : ValidationSectionBase
     {
+        private List<secPriezvisko2> _secPriezvisko2;
+        private List<secTitulZa2> _secTitulZa2;
+        private string _MiestoNarodenia;
+        private string _MiestoNarodeniaNonCodeList;
+        private string _MiestoNarodeniaItemName;
+        private string _DateOfBirth2;
+        private List<secKrsneMeno2> _secKrsneMeno2;
+        private List<secTitulPred2> _secTitulPred2;
+        private List<secPomocna> _secPomocna;
+
         /// <summary>
         /// Name and title parts are lists of single-field sections rather than plain strings, so an
         /// absent part can be either a null list or an empty one.
@@ -185,6 +250,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class secLektoriInstruktoriPomocna : ValidationSectionBase
     {
+        private List<SectionOdbornePredmety> _SectionOdbornePredmety;
+        private List<SectionSkupinyVodicskychOpravneni> _SectionSkupinyVodicskychOpravneni;
+        private string _Poznamka;
+        private List<secOsobneUdaje> _secOsobneUdaje;
+
         public List<SectionOdbornePredmety> SectionOdbornePredmety { get { return _SectionOdbornePredmety; } set { _SectionOdbornePredmety = value; } }
         public List<SectionSkupinyVodicskychOpravneni> SectionSkupinyVodicskychOpravneni { get { return _SectionSkupinyVodicskychOpravneni; } set { _SectionSkupinyVodicskychOpravneni = value; } }
         public string Poznamka { get { return _Poznamka; } set { _Poznamka = value; } }
@@ -194,6 +264,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class secLektoriInstruktoriVnorena : ValidationSectionBase
     {
+        private List<secLektoriInstruktoriPomocna> _secLektoriInstruktoriPomocna;
+
         /// <summary>
         /// The lecturer and instructor data is nested three lists deep, from
         /// SectionPrilohac1LektorAinstruktori through this class to secLektoriInstruktoriPomocna,
@@ -206,12 +278,19 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class SectionPrilohac1LektorAinstruktori : ValidationSectionBase
     {
+        private List<secLektoriInstruktoriVnorena> _secLektoriInstruktoriVnorena;
+
         public List<secLektoriInstruktoriVnorena> secLektoriInstruktoriVnorena { get { return _secLektoriInstruktoriVnorena; } set { _secLektoriInstruktoriVnorena = value; } }
 
     }
 
     public partial class SectionVlastnickyVztah : ValidationSectionBase
     {
+        private string _Vlastnik;
+        private string _Drzitel;
+        private string _Najomca;
+        private string _Ine;
+
         /// <summary>
         /// Each ownership option is its own string rather than one field, so nothing here stops
         /// more than one from being filled.
@@ -225,12 +304,18 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class Pomocna4 : ValidationSectionBase
     {
+        private string _ecv;
+
         public string ecv { get { return _ecv; } set { _ecv = value; } }
 
     }
 
     public partial class VozidlaPomocna2 : ValidationSectionBase
     {
+        private List<SectionVlastnickyVztah> _SectionVlastnickyVztah;
+        private string _Poznamka2;
+        private List<Pomocna4> _Pomocna4;
+
         public List<SectionVlastnickyVztah> SectionVlastnickyVztah { get { return _SectionVlastnickyVztah; } set { _SectionVlastnickyVztah = value; } }
         public string Poznamka2 { get { return _Poznamka2; } set { _Poznamka2 = value; } }
         public List<Pomocna4> Pomocna4 { get { return _Pomocna4; } set { _Pomocna4 = value; } }
@@ -239,6 +324,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class VozidlaPomocna : ValidationSectionBase
     {
+        private List<VozidlaPomocna2> _VozidlaPomocna2;
+
         /// <summary>
         /// Vehicles are nested the same way, from SectionVozidla through VozidlaPomocna to
         /// VozidlaPomocna2, with each level able to repeat.
@@ -249,12 +336,18 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class SectionVozidla : ValidationSectionBase
     {
+        private List<VozidlaPomocna> _VozidlaPomocna;
+
         public List<VozidlaPomocna> VozidlaPomocna { get { return _VozidlaPomocna; } set { _VozidlaPomocna = value; } }
 
     }
 
     public partial class pomSekciaCislo3 : ValidationSectionBase
     {
+        private string _adresaSupCislo3;
+        private string _lbl_lomka3;
+        private string _adresaOrientCislo3;
+
         public string adresaSupCislo3 { get { return _adresaSupCislo3; } set { _adresaSupCislo3 = value; } }
         /// <summary>
         /// This is stored and returned like a data field even though it is named as a label.
@@ -266,6 +359,16 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class SectionAdresa : ValidationSectionBase
     {
+        private string _PostalCode3;
+        private string _Municipality3;
+        private string _Municipality3ItemName;
+        private string _KrajUcebne;
+        private string _KrajUcebneItemName;
+        private string _StreetName3;
+        private List<pomSekciaCislo3> _pomSekciaCislo3;
+        private string _OkresUcebne;
+        private string _OkresUcebneItemName;
+
         public string PostalCode3 { get { return _PostalCode3; } set { _PostalCode3 = value; } }
         public string Municipality3 { get { return _Municipality3; } set { _Municipality3 = value; } }
         public string Municipality3ItemName { get { return _Municipality3ItemName; } set { _Municipality3ItemName = value; } }
@@ -284,6 +387,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class Pomocna5 : ValidationSectionBase
     {
+        private string _OznacenieUcebne;
+        private string _MaximalnaKapacitaUcebne;
+
         public string OznacenieUcebne { get { return _OznacenieUcebne; } set { _OznacenieUcebne = value; } }
         /// <summary>
         /// Capacity is a string, so values such as "0", negative numbers or non-numeric text pass
@@ -295,6 +401,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class SectionUcebnePomocna4 : ValidationSectionBase
     {
+        private List<SectionAdresa> _SectionAdresa;
+        private string _Poznamka3;
+        private List<Pomocna5> _Pomocna5;
+
         public List<SectionAdresa> SectionAdresa { get { return _SectionAdresa; } set { _SectionAdresa = value; } }
         public string Poznamka3 { get { return _Poznamka3; } set { _Poznamka3 = value; } }
         public List<Pomocna5> Pomocna5 { get { return _Pomocna5; } set { _Pomocna5 = value; } }
@@ -303,6 +413,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class SectionUcebnePomocna1 : ValidationSectionBase
     {
+        private List<SectionUcebnePomocna4> _SectionUcebnePomocna4;
+
         /// <summary>
         /// Classrooms are nested from SectionUcebne through SectionUcebnePomocna1 to
         /// SectionUcebnePomocna4, and the address and classroom details hang off the innermost
@@ -314,6 +426,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 
     public partial class SectionUcebne : ValidationSectionBase
     {
+        private List<SectionUcebnePomocna1> _SectionUcebnePomocna1;
+
         public List<SectionUcebnePomocna1> SectionUcebnePomocna1 { get { return _SectionUcebnePomocna1; } set { _SectionUcebnePomocna1 = value; } }
 
     }
@@ -324,6 +438,18 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
     /// </summary>
     public partial class ZiadostOregistraciuSkoliacehoStrediska : ValidationSectionBase
     {
+        private List<PrvaSekcia> _PrvaSekcia;
+        private List<secVolnyRiadok> _secVolnyRiadok;
+        private List<secZiadatel> _secZiadatel;
+        private List<secZIadatelFO> _secZIadatelFO;
+        private List<secZiadatelPOPod> _secZiadatelPOPod;
+        private List<secZiadatelPO> _secZiadatelPO;
+        private List<SectionDruhDopravy> _SectionDruhDopravy;
+        private List<SectionZodpovednyZastupcaZiadatela> _SectionZodpovednyZastupcaZiadatela;
+        private List<SectionPrilohac1LektorAinstruktori> _SectionPrilohac1LektorAinstruktori;
+        private List<SectionVozidla> _SectionVozidla;
+        private List<SectionUcebne> _SectionUcebne;
+
         /// <summary>
         /// Each child section is held as a list, so a section that repeats on the form is one
         /// element per occurrence, and a section that appears once is still a one-element list. A

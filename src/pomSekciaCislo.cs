@@ -6,6 +6,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class pomSekciaCislo : ValidationSectionBase
     {
+        #region Fields
+
+        private string _adresaSupCislo;
+        private string _lbl_lomka1;
+        private string _AdresaOrientCislo;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

@@ -6,6 +6,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class pomSekciaCisloFO : ValidationSectionBase
     {
+        #region Fields
+
+        private string _adresaFOSupCislo;
+        private string _lbl_lomka1FO;
+        private string _adresaFOOrientCislo;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

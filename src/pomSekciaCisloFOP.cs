@@ -6,6 +6,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class pomSekciaCisloFOP : ValidationSectionBase
     {
+        #region Fields
+
+        private string _adresaFOPSupCislo;
+        private string _lbl_lomka1FOP;
+        private string _adresaFOPOrientCislo;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

@@ -6,6 +6,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class pomSekciaKoreCislo : ValidationSectionBase
     {
+        #region Fields
+
+        private string _adresaKorenSupCislo;
+        private string _lbl_lomka2;
+        private string _AdresaKorenOrientCislo;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

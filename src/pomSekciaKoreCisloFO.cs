@@ -6,6 +6,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class pomSekciaKoreCisloFO : ValidationSectionBase
     {
+        #region Fields
+
+        private string _adresaFOKorenSupCislo;
+        private string _lbl_lomka2FO;
+        private string _AdresaFOKorenOrientCislo;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

@@ -6,6 +6,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class pomSekciaKoreCisloFOP : ValidationSectionBase
     {
+        #region Fields
+
+        private string _adresaFOPKorenSupCislo;
+        private string _lbl_lomka2FOP;
+        private string _AdresaFOPKorenOrientCislo;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

@@ -8,6 +8,25 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secAdresaZiadatelaFO : ValidationSectionBase
     {
+        #region Fields
+
+        private string _adresaFOStat;
+        private string _adresaFOUlica;
+        private string _adresaFOPSC;
+        private string _adresaFOStatItemName;
+        private string _OkresFO;
+        private string _OkresFONonCodeList;
+        private string _OkresFOItemName;
+        private string _adresaFOObec;
+        private List<pomSekciaCisloFO> _pomSekciaCisloFO;
+        private string _adresaFOObecNonCodeList;
+        private string _adresaFOObecItemName;
+        private string _KrajFO;
+        private string _KrajFONonCodeList;
+        private string _KrajFOItemName;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

@@ -8,6 +8,25 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secAdresaZiadatelaFOP : ValidationSectionBase
     {
+        #region Fields
+
+        private string _adresaFOPUlica;
+        private string _adresaFOPPSC;
+        private string _adresaFOPStat;
+        private string _adresaFOPStatItemName;
+        private string _OkresFOP;
+        private string _OkresFOPNonCodeList;
+        private string _OkresFOPItemName;
+        private string _adresaFOPObec;
+        private List<pomSekciaCisloFOP> _pomSekciaCisloFOP;
+        private string _adresaFOPObecNonCodeList;
+        private string _adresaFOPObecItemName;
+        private string _KrajFOP;
+        private string _KrajFOPNonCodeList;
+        private string _KrajFOPItemName;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

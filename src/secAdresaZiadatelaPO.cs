@@ -8,6 +8,25 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secAdresaZiadatelaPO : ValidationSectionBase
     {
+        #region Fields
+
+        private string _adresaPOUlica;
+        private string _adresaPOPSC;
+        private string _AdresaStat;
+        private string _AdresaStatItemName;
+        private string _OkresPO;
+        private string _OkresPONonCodeList;
+        private string _OkresPOItemName;
+        private string _adresaPOObecItemName;
+        private List<pomSekciaCislo> _pomSekciaCislo;
+        private string _adresaPOObecItemNameNonCodeList;
+        private string _adresaPOObecItemNameItemName;
+        private string _KrajPO;
+        private string _KrajPONonCodeList;
+        private string _KrajPOItemName;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

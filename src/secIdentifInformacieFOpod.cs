@@ -6,6 +6,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secIdentifInformacieFOpod : ValidationSectionBase
     {
+        #region Fields
+
+        private string _ziadatelFOPodICO;
+        private string _ziadatelFOPod_Pravnaforma;
+        private string _ziadatelFOPod_PravnaformaItemName;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

@@ -6,6 +6,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secIdentifInformaciePO : ValidationSectionBase
     {
+        #region Fields
+
+        private string _ziadatelPOICO;
+        private string _ziadatelPO_PravnaForma;
+        private string _ziadatelPO_PravnaFormaItemName;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

@@ -8,6 +8,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secKontaktInformaciePO1 : ValidationSectionBase
     {
+        #region Fields
+
+        private List<secTelefony1> _secTelefony1;
+        private List<PomocnaSeckia1> _PomocnaSeckia1;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

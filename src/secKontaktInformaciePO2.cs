@@ -8,6 +8,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secKontaktInformaciePO2 : ValidationSectionBase
     {
+        #region Fields
+
+        private List<secTelefony2> _secTelefony2;
+        private List<PomocnaSeckia12> _PomocnaSeckia12;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

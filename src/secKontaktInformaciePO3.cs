@@ -8,6 +8,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secKontaktInformaciePO3 : ValidationSectionBase
     {
+        #region Fields
+
+        private List<secTelefony3> _secTelefony3;
+        private List<PomocnaSeckia13> _PomocnaSeckia13;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

@@ -8,6 +8,25 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secKorespodencnaAdresaZiadatela : ValidationSectionBase
     {
+        #region Fields
+
+        private string _adresaKorenUlica;
+        private string _adresaKorenPSC;
+        private string _AdresaKorenStat;
+        private string _AdresaKorenStatItemName;
+        private string _OkresPOKoren;
+        private string _OkresPOKorenNonCodeList;
+        private string _OkresPOKorenItemName;
+        private string _adresaKoreObec;
+        private List<pomSekciaKoreCislo> _pomSekciaKoreCislo;
+        private string _adresaKoreObecNonCodeList;
+        private string _adresaKoreObecItemName;
+        private string _KrajPOKoren;
+        private string _KrajPOKorenNonCodeList;
+        private string _KrajPOKorenItemName;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

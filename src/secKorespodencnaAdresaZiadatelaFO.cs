@@ -8,6 +8,25 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secKorespodencnaAdresaZiadatelaFO : ValidationSectionBase
     {
+        #region Fields
+
+        private string _AdresaFOKorenStat;
+        private string _adresaFOKorenUlica;
+        private string _adresaFOKorenPSC;
+        private string _AdresaFOKorenStatItemName;
+        private string _OkresFOKoren;
+        private string _OkresFOKorenNonCodeList;
+        private string _OkresFOKorenItemName;
+        private string _adresaFOKoreObec;
+        private List<pomSekciaKoreCisloFO> _pomSekciaKoreCisloFO;
+        private string _adresaFOKoreObecNonCodeList;
+        private string _adresaFOKoreObecItemName;
+        private string _KrajFOKoren;
+        private string _KrajFOKorenNonCodeList;
+        private string _KrajFOKorenItemName;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

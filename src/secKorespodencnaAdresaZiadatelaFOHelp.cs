@@ -8,6 +8,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secKorespodencnaAdresaZiadatelaFOHelp : ValidationSectionBase
     {
+        #region Fields
+
+        private List<secKorespodencnaAdresaZiadatelaFO> _secKorespodencnaAdresaZiadatelaFO;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

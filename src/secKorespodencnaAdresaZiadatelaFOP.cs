@@ -8,6 +8,25 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secKorespodencnaAdresaZiadatelaFOP : ValidationSectionBase
     {
+        #region Fields
+
+        private string _adresaFOPKorenUlica;
+        private string _adresaFOPKorenPSC;
+        private string _AdresaFOPKorenStat;
+        private string _AdresaFOPKorenStatItemName;
+        private string _OkresFOPKoren;
+        private string _OkresFOPKorenNonCodeList;
+        private string _OkresFOPKorenItemName;
+        private string _adresaFOPKoreObec;
+        private List<pomSekciaKoreCisloFOP> _pomSekciaKoreCisloFOP;
+        private string _adresaFOPKoreObecNonCodeList;
+        private string _adresaFOPKoreObecItemName;
+        private string _KrajFOPKoren;
+        private string _KrajFOPKorenNonCodeList;
+        private string _KrajFOPKorenItemName;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

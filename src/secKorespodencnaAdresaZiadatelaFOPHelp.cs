@@ -8,6 +8,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secKorespodencnaAdresaZiadatelaFOPHelp : ValidationSectionBase
     {
+        #region Fields
+
+        private List<secKorespodencnaAdresaZiadatelaFOP> _secKorespodencnaAdresaZiadatelaFOP;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

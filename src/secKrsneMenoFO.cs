@@ -6,6 +6,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secKrsneMenoFO : ValidationSectionBase
     {
+        #region Fields
+
+        private string _ziadatelFOMeno;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

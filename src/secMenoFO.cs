@@ -8,6 +8,16 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secMenoFO : ValidationSectionBase
     {
+        #region Fields
+
+        private List<secPriezvisko> _secPriezvisko;
+        private List<secTitulZa> _secTitulZa;
+        private string _ziadatelFODatumNarodenia;
+        private List<secKrsneMenoFO> _secKrsneMenoFO;
+        private List<secTitulPred> _secTitulPred;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

@@ -6,6 +6,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secPriezvisko : ValidationSectionBase
     {
+        #region Fields
+
+        private string _ziadatelFOPriezvisko;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

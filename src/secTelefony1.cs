@@ -6,6 +6,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secTelefony1 : ValidationSectionBase
     {
+        #region Fields
+
+        private string _TelephoneType1;
+        private string _TelephoneType1ItemName;
+        private string _FormattedNumber1;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

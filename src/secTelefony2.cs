@@ -6,6 +6,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secTelefony2 : ValidationSectionBase
     {
+        #region Fields
+
+        private string _TelephoneType2;
+        private string _TelephoneType2ItemName;
+        private string _FormattedNumber2;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

@@ -6,6 +6,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secTelefony3 : ValidationSectionBase
     {
+        #region Fields
+
+        private string _TelephoneType3;
+        private string _TelephoneType3ItemName;
+        private string _FormattedNumber3;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

@@ -6,6 +6,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secTitulPred : ValidationSectionBase
     {
+        #region Fields
+
+        private string _titulPredFO;
+        private string _titulPredFOItemName;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

@@ -6,6 +6,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secTitulZa : ValidationSectionBase
     {
+        #region Fields
+
+        private string _titulZaFO;
+        private string _titulZaFOItemName;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

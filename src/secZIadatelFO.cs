@@ -8,6 +8,15 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secZIadatelFO : ValidationSectionBase
     {
+        #region Fields
+
+        private List<secMenoFO> _secMenoFO;
+        private List<secAdresaZiadatelaFO> _secAdresaZiadatelaFO;
+        private List<secKontaktInformaciePO1> _secKontaktInformaciePO1;
+        private List<secKorespodencnaAdresaZiadatelaFOHelp> _secKorespodencnaAdresaZiadatelaFOHelp;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

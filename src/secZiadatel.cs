@@ -6,6 +6,13 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secZiadatel : ValidationSectionBase
     {
+        #region Fields
+
+        private string _ziadatel_fo_po;
+        private string _ziadatel_fo_poItemName;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>

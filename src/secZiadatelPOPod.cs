@@ -8,6 +8,16 @@ namespace renbeZo.ValidationTypes.FormVersion.v186
 {
     public partial class secZiadatelPOPod : ValidationSectionBase
     {
+        #region Fields
+
+        private string _ziadatelFOPodMeno;
+        private List<secIdentifInformacieFOpod> _secIdentifInformacieFOpod;
+        private List<secAdresaZiadatelaFOP> _secAdresaZiadatelaFOP;
+        private List<secKontaktInformaciePO2> _secKontaktInformaciePO2;
+        private List<secKorespodencnaAdresaZiadatelaFOPHelp> _secKorespodencnaAdresaZiadatelaFOPHelp;
+
+        #endregion
+
         #region Properties - xml reading
 
         /// <summary>
